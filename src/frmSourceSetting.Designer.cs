@@ -1309,6 +1309,8 @@ namespace CNAS_DBSync
             this.txtKingbaseAutoSqlName.Name = "txtKingbaseAutoSqlName";
             this.txtKingbaseAutoSqlName.Size = new System.Drawing.Size(230, 31);
             this.txtKingbaseAutoSqlName.TabIndex = 89;
+            this.txtKingbaseAutoSqlName.Enter += new System.EventHandler(this.txtKingbaseAutoSqlName_Enter);
+            this.txtKingbaseAutoSqlName.Leave += new System.EventHandler(this.txtKingbaseAutoSqlName_Leave);
             // 
             // txtKingbaseAutoSql
             // 
@@ -1318,6 +1320,8 @@ namespace CNAS_DBSync
             this.txtKingbaseAutoSql.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.txtKingbaseAutoSql.Size = new System.Drawing.Size(844, 339);
             this.txtKingbaseAutoSql.TabIndex = 90;
+            this.txtKingbaseAutoSql.Enter += new System.EventHandler(this.txtKingbaseAutoSql_Enter);
+            this.txtKingbaseAutoSql.Leave += new System.EventHandler(this.txtKingbaseAutoSql_Leave);
             // 
             // label3
             // 
