@@ -134,9 +134,9 @@ namespace CNAS_DBSync
 
         private void dgvCnas_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
-            // Only edits in column index 1 are handled. Edits in other columns never touch
+            // Only edits in the Value column (4) are handled. Edits in other columns never touch
             // lstFixedValue.
-            if (e.ColumnIndex == 1)
+            if (e.ColumnIndex == 4)
             {
                 if (dgvCnas.Rows[e.RowIndex].Cells["condition"].Value == null)
                     return;
@@ -170,8 +170,8 @@ namespace CNAS_DBSync
                         if (!Decimal.TryParse(strCurrentText, out x))
                             bCanContinue = false;
                         break;
-                    //System.Int
-                    case "System.Int":
+                    //System.Int32
+                    case "System.Int32":
                         int y = 0;
                         if (!int.TryParse(strCurrentText, out y))
                             bCanContinue = false;
@@ -352,12 +352,13 @@ namespace CNAS_DBSync
 
         private void dgvCnas_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            // A double-click on column 0 places the condition drop-down over the current cell.
-            if (e.ColumnIndex == 0)
+            // A double-click on the condition column (3) places the condition drop-down over the
+            // current cell.
+            if (e.ColumnIndex == 3)
             {
                 ShowConditionValue();
             }
-            if (e.ColumnIndex == 1)
+            if (e.ColumnIndex == 4)
             {
                 if (dgvCnas.Rows[e.RowIndex].Cells["condition"].Value == null)
                     return;
@@ -555,10 +556,10 @@ namespace CNAS_DBSync
 
         private void dgvCnas_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
-            // Row 0 and header notifications are ignored here.
-            if (e.RowIndex <= 0)
+            // Header notifications are ignored here.
+            if (e.RowIndex < 0)
                 return;
-            if (e.ColumnIndex == 0)
+            if (e.ColumnIndex == 3)
             {
                 //判断目标表中该格子是否有值，有的话显示出来并且Condintion改为等于
                 if (dgvCnas.Rows[e.RowIndex].Cells["TableName"].Value == null)

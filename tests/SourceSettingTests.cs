@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -17,11 +16,6 @@ namespace CNAS_DBSync.Tests
         private static string Config(string kind)
         {
             return File.ReadAllText(DataFolder.Path + kind + "FormatConfig.xml");
-        }
-
-        private static void Raise(Control control, string method)
-        {
-            typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
         }
 
         private static string Save(Form form)
@@ -74,9 +68,9 @@ namespace CNAS_DBSync.Tests
                 TextBox box = Ctl<TextBox>(form, name);
                 string hint = box.Text;
                 Assert.Equal(Color.Gray, box.ForeColor);
-                Raise(box, "OnEnter");
+                UiDriver.Raise(box, "OnEnter", EventArgs.Empty);
                 Assert.Equal("", box.Text);
-                Raise(box, "OnLeave");
+                UiDriver.Raise(box, "OnLeave", EventArgs.Empty);
                 Assert.Equal(hint, box.Text);
             }
             Ctl<TextBox>(form, "txtKingbaseAutoSql").Text = "select * from v";

@@ -19,6 +19,7 @@ namespace CNAS_DBSync.Tests
         private readonly Timer timer = new Timer { Interval = 100 };
         private readonly HashSet<Form> seen;
         private readonly Action<Form> onForm;
+        private Exception error;
 
         public UiDriver(Action<Form> onForm = null)
         {
@@ -40,13 +41,26 @@ namespace CNAS_DBSync.Tests
                     form.Close();
                 }
                 else
-                    onForm(form);
+                {
+                    try
+                    {
+                        onForm(form);
+                    }
+                    catch (Exception e)
+                    {
+                        error = error ?? e;
+                        form.Close();
+                    }
+                }
             }
         }
 
+        /// <summary>Stops driving; a failure inside onForm is thrown here.</summary>
         public void Dispose()
         {
             timer.Dispose();
+            if (error != null)
+                throw new Exception("A driven window failed", error);
         }
 
         /// <summary>A private field of a form (its controls are private).</summary>
@@ -58,6 +72,12 @@ namespace CNAS_DBSync.Tests
         public static T Control<T>(Form form, string name)
         {
             return (T)Get(form, name);
+        }
+
+        /// <summary>Raises a control's event through its protected On... method, as a user's action would.</summary>
+        public static void Raise(Control control, string method, EventArgs args)
+        {
+            control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { args.GetType() }, null).Invoke(control, new object[] { args });
         }
 
         /// <summary>Creates the form's window and runs Load, as Show does, without a modal loop.</summary>

@@ -12,7 +12,7 @@ namespace CnasSynchronusClient
     /// </summary>
     public class DbInstrumentData : InstrumentData
     {
-        private readonly Func<DbConnection> createConnection;
+        protected readonly Func<DbConnection> createConnection;
         private readonly string tableListSql;
         private readonly string quoteOpen;
         private readonly string quoteClose;

@@ -47,7 +47,8 @@ namespace CnasSynchronusClient
             while (reader.Read())
             {
                 object[] values = new object[reader.FieldCount];
-                reader.GetValues(values);
+                for (int i = 0; i < values.Length; i++)
+                    values[i] = reader.GetValue(i);
                 if (names == null)
                     names = values.Select((s, i) => s == null ? "Column" + (i + 1) : s.ToString()).ToArray();
                 else

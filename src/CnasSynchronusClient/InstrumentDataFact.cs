@@ -1,5 +1,4 @@
 using CnasSynchrousModel;
-using Microsoft.Data.Sqlite;
 using MySql.Data.MySqlClient;
 using Npgsql;
 using System.Data.Common;
@@ -24,8 +23,7 @@ namespace CnasSynchronusClient
                 case DataSourceType.Excel:
                     return new ExcelInstrumentData(info, args);
                 case DataSourceType.Sqlite:
-                    return new DbInstrumentData(info, args, () => new SqliteConnection("Data Source=" + info.Path),
-                        "SELECT name FROM sqlite_master WHERE type = 'table' AND name NOT LIKE 'sqlite_%'", "\"", "\"");
+                    return new SqliteInstrumentData(info, args);
                 case DataSourceType.MySql:
                     return new DbInstrumentData(info, args, () => new MySqlConnection(ConnectionString("Server", info.Host, "Port", info.Port, "Database", info.ServerName, "Uid", info.UserId, "Pwd", info.UserPwd)),
                         "SELECT table_name FROM information_schema.tables WHERE table_schema = DATABASE()", "`", "`");
