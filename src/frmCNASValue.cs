@@ -144,9 +144,10 @@ namespace CNAS_DBSync
                 string strCurrentColumn = dgvCnas.Rows[e.RowIndex].Cells["TableColumn"].Value.ToString();
                 string strDataType = dgvCnas.Rows[e.RowIndex].Cells["DataType"].Value.ToString();
                 string strCurrentCondition = dgvCnas.Rows[e.RowIndex].Cells["condition"].Value.ToString();
-                // Clearing the cell deletes every mapping for this table and column. This happens
-                // before the type and length checks, so an empty value always removes the mapping.
-                if (dgvCnas.CurrentCell.Value == null)
+                // Clearing the cell (null, DBNull or "") deletes every mapping for this table and
+                // column. This happens before the type and length checks, so an empty value always
+                // removes the mapping.
+                if (Convert.ToString(dgvCnas.CurrentCell.Value) == "")
                 {
                     syncInstrument.lstFixedValue.RemoveAll(s => s.TableName == strCurrentTable && s.ColumnName == strCurrentColumn);
                     return;

@@ -11,7 +11,7 @@ namespace CNAS_DBSync.Tests
     {
         public static string Sqlite(string dir, params string[] statements)
         {
-            string path = Path.Combine(dir, "source.db");
+            string path = Path.Combine(dir, System.Guid.NewGuid().ToString("N") + ".db");
             using (SqliteConnection connection = new SqliteConnection("Data Source=" + path))
             {
                 connection.Open();

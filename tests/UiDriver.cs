@@ -41,17 +41,22 @@ namespace CNAS_DBSync.Tests
                     form.Close();
                 }
                 else
-                {
-                    try
-                    {
-                        onForm(form);
-                    }
-                    catch (Exception e)
-                    {
-                        error = error ?? e;
-                        form.Close();
-                    }
-                }
+                    form.BeginInvoke((Action)(() => Handle(form)));
+            }
+        }
+
+        // Posted rather than run inside Tick: the timer does not tick again while its handler runs,
+        // and a window that onForm opens needs the next ticks.
+        private void Handle(Form form)
+        {
+            try
+            {
+                onForm(form);
+            }
+            catch (Exception e)
+            {
+                error = error ?? e;
+                form.Close();
             }
         }
 
