@@ -54,6 +54,7 @@ namespace CNAS_DBSync.Tests
 
             main.SetBounds(40, 50, 700, 500);
             main.Close();
+            Assert.Contains("<frmMain>40,50,700,500</frmMain>", File.ReadAllText(DataFolder.Path + "FormSize.xml"));
             frmMain again = UiDriver.Open(new frmMain());
             Assert.Equal(new[] { 40, 50, 700, 500 }, new[] { again.Left, again.Top, again.Width, again.Height });
             again.Close();
