@@ -10,7 +10,7 @@ namespace CNAS_DBSync
     {
         //仪器同步项文件
         private const string SyncInstrumentItemsXml = "SyncInstrumentItems.xml";
-        public List<SyncInstrumentItemInfo> lstSyncInstrumentItems;
+        private List<SyncInstrumentItemInfo> lstSyncInstrumentItems;
 
         public frmMain()
         {
