@@ -143,7 +143,11 @@ namespace CNAS_DBSync.Tests
             Choose(form, 0, "乘以");
             Assert.Equal(MapCondition.Multiply, Mapping(item, "Price").Condition);
             Assert.Equal("1.5", Mapping(item, "Price").Value);
-            Type(form, 1, "");
+            using (UiDriver driver = new UiDriver())
+            {
+                Type(form, 1, "");
+                Assert.Empty(driver.Messages);
+            }
             Assert.Null(Mapping(item, "Qty"));
             form.Close();
         }
