@@ -12,7 +12,7 @@ namespace CnasSynchronusClient
     /// </summary>
     public class DbInstrumentData : InstrumentData
     {
-        protected readonly Func<DbConnection> createConnection;
+        private readonly Func<DbConnection> createConnection;
         private readonly string tableListSql;
         private readonly string quoteOpen;
         private readonly string quoteClose;
@@ -58,6 +58,7 @@ namespace CnasSynchronusClient
                     connection.Open();
                     DataTable dt = Query(connection, "SELECT * FROM " + quoteOpen + TableName + quoteClose + " WHERE 1=0");
                     dt.TableName = TableName;
+                    SetColumnTypes(connection, dt);
                     return dt;
                 }
             }
@@ -66,6 +67,13 @@ namespace CnasSynchronusClient
                 AppLog.Error(e.Message);
             }
             return new DataTable();
+        }
+
+        /// <summary>
+        /// 表结构的列类型另有来源时在此设置（列类型已取自查询结果）
+        /// </summary>
+        protected virtual void SetColumnTypes(DbConnection connection, DataTable dt)
+        {
         }
 
         private List<string> GetTableNames(DbConnection connection)

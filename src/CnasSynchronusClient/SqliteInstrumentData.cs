@@ -1,8 +1,7 @@
-using CnasSynchronousCommon;
 using CnasSynchrousModel;
 using Microsoft.Data.Sqlite;
-using System;
 using System.Data;
+using System.Data.Common;
 
 namespace CnasSynchronusClient
 {
@@ -18,37 +17,27 @@ namespace CnasSynchronusClient
         {
         }
 
-        public override DataTable GetInstrumentDataStruct()
+        protected override void SetColumnTypes(DbConnection connection, DataTable dt)
         {
-            DataTable dt = base.GetInstrumentDataStruct();
-            try
+            using (SqliteCommand command = ((SqliteConnection)connection).CreateCommand())
             {
-                using (SqliteConnection connection = (SqliteConnection)createConnection())
-                using (SqliteCommand command = connection.CreateCommand())
+                command.CommandText = "SELECT name, type FROM pragma_table_info($table)";
+                command.Parameters.AddWithValue("$table", TableName);
+                using (SqliteDataReader reader = command.ExecuteReader())
                 {
-                    connection.Open();
-                    command.CommandText = "SELECT name, type FROM pragma_table_info($table)";
-                    command.Parameters.AddWithValue("$table", TableName);
-                    using (SqliteDataReader reader = command.ExecuteReader())
+                    while (reader.Read())
                     {
-                        while (reader.Read())
-                        {
-                            string strType = reader.GetString(1).ToUpper();
-                            if (!dt.Columns.Contains(reader.GetString(0)))
-                                continue;
-                            if (strType.StartsWith("DECIMAL") || strType.StartsWith("NUMERIC"))
-                                dt.Columns[reader.GetString(0)].DataType = typeof(decimal);
-                            else if (strType == "INT")
-                                dt.Columns[reader.GetString(0)].DataType = typeof(int);
-                        }
+                        DataColumn column = dt.Columns[reader.GetString(0)];
+                        string strType = reader.GetString(1).ToUpper();
+                        if (column == null)
+                            continue;
+                        if (strType.StartsWith("DECIMAL") || strType.StartsWith("NUMERIC"))
+                            column.DataType = typeof(decimal);
+                        else if (strType == "INT")
+                            column.DataType = typeof(int);
                     }
                 }
             }
-            catch (Exception e)
-            {
-                AppLog.Error(e.Message);
-            }
-            return dt;
         }
     }
 }
