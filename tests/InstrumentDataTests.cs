@@ -87,8 +87,8 @@ namespace CNAS_DBSync.Tests
             File.WriteAllText(txt, "S1\n");
             string log = FileHelper.getBasePath() + "/Log/Error.log";
             int before = File.Exists(log) ? File.ReadAllLines(log).Length : 0;
-            Assert.Equal(0, Reader(DataSourceType.Sqlite, db, "missing").GetInstrumentDataStruct().Columns.Count);
-            Assert.Equal(0, Reader(DataSourceType.TXT, txt, "missing").GetInstrumentDataStruct().Columns.Count);
+            Assert.Empty(Reader(DataSourceType.Sqlite, db, "missing").GetInstrumentDataStruct().Columns);
+            Assert.Empty(Reader(DataSourceType.TXT, txt, "missing").GetInstrumentDataStruct().Columns);
             Assert.Empty(Reader(DataSourceType.Sqlite, Path.Combine(dir, "nofolder", "none.db")).GetInstrumentData());
             Assert.Equal(before + 3, File.ReadAllLines(log).Length);
         }
