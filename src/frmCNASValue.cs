@@ -353,6 +353,9 @@ namespace CNAS_DBSync
 
         private void dgvCnas_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            // A double-click on a column header has no row to work on.
+            if (e.RowIndex < 0)
+                return;
             // A double-click on the condition column (3) places the condition drop-down over the
             // current cell.
             if (e.ColumnIndex == 3)

@@ -368,6 +368,9 @@ namespace CNAS_DBSync
 
         private void ShowConditionAlgorithm()
         {
+            // Binding a new list selects its first item, at the latest when the drop-down joins the
+            // grid, and that writes it into the row: an operator the row already has is put back.
+            object objAlgorithm = dgvConditions.Rows[dgvConditions.CurrentCell.RowIndex].Cells["Algorithm"].Value;
             string ColumnDataType = "";
             // Despite its name, ColumnDataType holds the column name here. It is used to look up
             // the column's real DataType in dtCurrentTableStruct.
@@ -377,8 +380,9 @@ namespace CNAS_DBSync
             if (ColumnDataType != "")
             {
                 // Numeric types and DateTime get the comparison operators. Every other type,
-                // including byte arrays, gets the text operators.
-                switch (dtCurrentTableStruct.Columns[ColumnDataType].DataType.ToString())
+                // including byte arrays, gets the text operators, and so does a column that the
+                // table does not have.
+                switch (dtCurrentTableStruct.Columns[ColumnDataType]?.DataType.ToString())
                 {
                     case "System.DateTime"://日期
                     case "System.Double"://浮点
@@ -405,6 +409,8 @@ namespace CNAS_DBSync
 
             if (!(dgvConditions.Controls.Contains(cbxAlgorithm)))
                 dgvConditions.Controls.Add(cbxAlgorithm);
+            if (objAlgorithm != null)
+                dgvConditions.Rows[dgvConditions.CurrentCell.RowIndex].Cells["Algorithm"].Value = objAlgorithm;
         }
 
         private void ShowConditionValue()

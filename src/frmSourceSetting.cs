@@ -623,6 +623,7 @@ namespace CNAS_DBSync
 
             //日期列格式
             OracleFormat.OracleFileDateColumnFormat = TextBoxChangedValue(OracleFormat.OracleFileDateColumnFormat, txtOracleSpecialDateColumnFormat, SourceSettingTextBoxDecrible.txtOracleSpecialDateColumnFormat_Decrible, ref ifChanged);
+            if (OracleFormat.AutoSql == null) OracleFormat.AutoSql = new OracleAutoSql();
             //外部数据源视图名
             OracleFormat.AutoSql.OracleViewName = TextBoxChangedValue(OracleFormat.AutoSql.OracleViewName, txtOracleAutoSqlName, SourceSettingTextBoxDecrible.txtOracleAutoSqlName_Decrible, ref ifChanged);
             //外部数据源视图sql
@@ -645,6 +646,7 @@ namespace CNAS_DBSync
 
             //日期列格式
             MySqlFormat.MySqlFileDateColumnFormat = TextBoxChangedValue(MySqlFormat.MySqlFileDateColumnFormat, txtMySqlSpecialDateColumnFormat, SourceSettingTextBoxDecrible.txtMySqlSpecialDateColumnFormat_Decrible, ref ifChanged);
+            if (MySqlFormat.AutoSql == null) MySqlFormat.AutoSql = new MySqlAutoSql();
             //外部数据源视图名
             MySqlFormat.AutoSql.MySqlViewName = TextBoxChangedValue(MySqlFormat.AutoSql.MySqlViewName, txtMySqlAutoSqlName, SourceSettingTextBoxDecrible.txtMySqlAutoSqlName_Decrible, ref ifChanged);
             //外部数据源视图sql
@@ -669,6 +671,7 @@ namespace CNAS_DBSync
             SqlServerFormat.SqlServerFileDateColumnFormat = TextBoxChangedValue(SqlServerFormat.SqlServerFileDateColumnFormat, txtSqlServerSpecialDateColumnFormat, SourceSettingTextBoxDecrible.txtSqlServerSpecialDateColumnFormat_Decrible, ref ifChanged);
             //连接字符串
             SqlServerFormat.SqlServerConnection = TextBoxChangedValue(SqlServerFormat.SqlServerConnection, txtSqlServerConnection, SourceSettingTextBoxDecrible.txtSqlServerConnection_Decrible, ref ifChanged);
+            if (SqlServerFormat.AutoSql == null) SqlServerFormat.AutoSql = new SqlServerAutoSql();
             //外部数据源视图名
             SqlServerFormat.AutoSql.SqlServerViewName = TextBoxChangedValue(SqlServerFormat.AutoSql.SqlServerViewName, txtSqlServerAutoSqlName, SourceSettingTextBoxDecrible.txtSqlServerAutoSqlName_Decrible, ref ifChanged);
             //外部数据源视图sql
@@ -698,6 +701,7 @@ namespace CNAS_DBSync
             SqliteFormat.SqliteFileDateColumnFormat = TextBoxChangedValue(SqliteFormat.SqliteFileDateColumnFormat, txtSqliteSpecialDateColumnFormat, SourceSettingTextBoxDecrible.txtSqliteSpecialDateColumnFormat_Decrible, ref ifChanged);
             //sqlite文件名称
             SqliteFormat.SqliteFileNameFormat = TextBoxChangedValue(SqliteFormat.SqliteFileNameFormat, txtSqliteFileNameFormat, SourceSettingTextBoxDecrible.txtSqliteFileNameFormat_Decrible, ref ifChanged);
+            if (SqliteFormat.AutoSql == null) SqliteFormat.AutoSql = new SqliteAutoSql();
             //外部数据源视图名
             SqliteFormat.AutoSql.SqliteViewName = TextBoxChangedValue(SqliteFormat.AutoSql.SqliteViewName, txtSqliteAutoSqlName, SourceSettingTextBoxDecrible.txtSqliteAutoSqlName_Decrible, ref ifChanged);
             //外部数据源视图sql
@@ -736,6 +740,7 @@ namespace CNAS_DBSync
                 AccessFormat.ReadAccessFileMode = cbxAccessReadFile.Checked ? "0" : "1";
                 ifChanged = true;
             }
+            if (AccessFormat.AutoSql == null) AccessFormat.AutoSql = new AccessAutoSql();
             //外部数据源视图名
             AccessFormat.AutoSql.AccessViewName = TextBoxChangedValue(AccessFormat.AutoSql.AccessViewName, txtAccessAutoSqlName, SourceSettingTextBoxDecrible.txtAccessAutoSqlName_Decrible, ref ifChanged);
             //外部数据源视图sql
@@ -765,10 +770,12 @@ namespace CNAS_DBSync
             FoxProFormat.FoxProFileDateColumnFormat = TextBoxChangedValue(FoxProFormat.FoxProFileDateColumnFormat, txtFoxProSpecialDateColumnFormat, SourceSettingTextBoxDecrible.txtFoxProSpecialDateColumnFormat_Decrible, ref ifChanged);
             //FoxProFileName格式
             FoxProFormat.FoxProFileNameFormat = TextBoxChangedValue(FoxProFormat.FoxProFileNameFormat, txtFoxProFileNameFormat, SourceSettingTextBoxDecrible.txtFoxProFileNameFormat_Decrible, ref ifChanged);
+            if (FoxProFormat.AutoSql == null) FoxProFormat.AutoSql = new FoxProAutoSql();
             //外部数据源视图名
             FoxProFormat.AutoSql.FoxProViewName = TextBoxChangedValue(FoxProFormat.AutoSql.FoxProViewName, txtFoxProAutoSqlName, SourceSettingTextBoxDecrible.txtFoxProAutoSqlName_Decrible, ref ifChanged);
             //外部数据源视图sql
             FoxProFormat.AutoSql.FoxProViewSql = TextBoxChangedValue(FoxProFormat.AutoSql.FoxProViewSql, txtFoxProAutoSql, SourceSettingTextBoxDecrible.txtFoxProAutoSql_Decrible, ref ifChanged);
+            if (FoxProFormat.SpecialDtOpera == null) FoxProFormat.SpecialDtOpera = new FoxProSpecialDtOpera();
             //外部数据源视图方法
             FoxProFormat.SpecialDtOpera.Method = TextBoxChangedValue(FoxProFormat.SpecialDtOpera.Method, txtFoxProSpecialMethodName, SourceSettingTextBoxDecrible.txtFoxProSpecialMethodName_Decrible, ref ifChanged);
             FoxProFormat.SpecialDtOpera.Value = TextBoxChangedValue(FoxProFormat.SpecialDtOpera.Value, txtFoxProSpecialMethod, SourceSettingTextBoxDecrible.txtFoxProSpecialMethod_Decrible, ref ifChanged);
@@ -789,6 +796,7 @@ namespace CNAS_DBSync
 
             //日期列格式
             PostgreSqlFormat.PostgreSqlFileDateColumnFormat = TextBoxChangedValue(PostgreSqlFormat.PostgreSqlFileDateColumnFormat, txtPostgreSqlSpecialDateColumnFormat, SourceSettingTextBoxDecrible.txtPostgreSqlSpecialDateColumnFormat_Decrible, ref ifChanged);
+            if (PostgreSqlFormat.AutoSql == null) PostgreSqlFormat.AutoSql = new PostgreSqlAutoSql();
             //外部数据源视图名
             PostgreSqlFormat.AutoSql.PostgreSqlViewName = TextBoxChangedValue(PostgreSqlFormat.AutoSql.PostgreSqlViewName, txtPostgreSqlAutoSqlName, SourceSettingTextBoxDecrible.txtPostgreSqlAutoSqlName_Decrible, ref ifChanged);
             //外部数据源视图sql
@@ -808,9 +816,11 @@ namespace CNAS_DBSync
             // Returns false without touching the config object when the Kingbase tab was never
             // opened.
             if (!lstLoadingSource.Contains("KingbaseFormat")) return ifChanged;
+            if (KingbaseFormat == null) KingbaseFormat = new KingbaseFormatConfig();
 
             //日期列格式
             KingbaseFormat.KingbaseFileDateColumnFormat = TextBoxChangedValue(KingbaseFormat.KingbaseFileDateColumnFormat, txtKingbaseSpecialDateColumnFormat, SourceSettingTextBoxDecrible.txtKingbaseSpecialDateColumnFormat_Decrible, ref ifChanged);
+            if (KingbaseFormat.AutoSql == null) KingbaseFormat.AutoSql = new KingbaseAutoSql();
             //外部数据源视图名
             KingbaseFormat.AutoSql.KingbaseViewName = TextBoxChangedValue(KingbaseFormat.AutoSql.KingbaseViewName, txtKingbaseAutoSqlName, SourceSettingTextBoxDecrible.txtKingbaseAutoSqlName_Decrible, ref ifChanged);
             //外部数据源视图sql
@@ -848,6 +858,7 @@ namespace CNAS_DBSync
                 ExcelFormat.ReadExcelFileMode = cbxExcelReadFile.Checked ? "0" : "1";
                 ifChanged = true;
             }
+            if (ExcelFormat.AutoSql == null) ExcelFormat.AutoSql = new ExcelAutoSql();
             //外部数据源视图名
             ExcelFormat.AutoSql.ExcelViewName = TextBoxChangedValue(ExcelFormat.AutoSql.ExcelViewName, txtExcelAutoSqlName, SourceSettingTextBoxDecrible.txtExcelAutoSqlName_Decrible, ref ifChanged);
             //外部数据源视图sql
@@ -866,6 +877,7 @@ namespace CNAS_DBSync
 
             // Returns false without touching the config object when the Dm tab was never opened.
             if (!lstLoadingSource.Contains("DmFormat")) return ifChanged;
+            if (DmFormat == null) DmFormat = new DmFormatConfig();
 
             //日期列格式
             DmFormat.DmFileDateColumnFormat = TextBoxChangedValue(DmFormat.DmFileDateColumnFormat, txtDmSpecialDateColumnFormat, SourceSettingTextBoxDecrible.txtDmSpecialDateColumnFormat_Decrible, ref ifChanged);

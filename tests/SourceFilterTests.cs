@@ -138,6 +138,30 @@ namespace CNAS_DBSync.Tests
         }
 
         [Fact]
+        public void OpeningAStoredOperatorKeepsItAndAColumnTheTableLacksGetsTheTextOperators()
+        {
+            SyncInstrumentItemInfo item = SqliteItem();
+            item.SourceFilter = new SourceDataFilter
+            {
+                lstFilterConditions = new List<FilterCondition>
+                {
+                    new FilterCondition { TableName = "result", ColumnName = "Conc", ColumnDataType = "System.Double", Algorithm = ">", ConditionValue = "1" },
+                    new FilterCondition { TableName = "result", ColumnName = "Gone", ColumnDataType = "System.String", Algorithm = "like", ConditionValue = "x" },
+                }
+            };
+            frmSourceFilter form = UiDriver.Open(new frmSourceFilter(item, "0"));
+            DataGridView grid = Grid(form);
+            for (int row = 0; row < 2; row++)
+            {
+                grid.CurrentCell = grid.Rows[row].Cells[1];
+                UiDriver.Raise(grid, "OnCellDoubleClick", new DataGridViewCellEventArgs(1, row));
+            }
+            Assert.Equal(TextAlgorithms, Texts(Combo(form, "cbxAlgorithm")));
+            Assert.Equal(new[] { ">", "like" }, grid.Rows.Cast<DataGridViewRow>().Select(s => s.Cells["Algorithm"].Value));
+            form.Close();
+        }
+
+        [Fact]
         public void StructureModeReadsTheNamedTableWithoutRows()
         {
             frmSourceFilter form = UiDriver.Open(new frmSourceFilter(SqliteItem(), "1"));

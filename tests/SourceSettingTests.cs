@@ -82,6 +82,29 @@ namespace CNAS_DBSync.Tests
         }
 
         [Fact]
+        public void SourcesWhoseFileLacksAnAutoSqlOrIsMissingAreSavedToo()
+        {
+            foreach (string kind in new[] { "Excel", "Oracle", "FoxPro" })
+                File.WriteAllText(DataFolder.Path + kind + "FormatConfig.xml", "<" + kind + "FormatConfig />");
+            File.Delete(DataFolder.Path + "KingbaseFormatConfig.xml");
+            File.Delete(DataFolder.Path + "DmFormatConfig.xml");
+            frmSourceSetting form = UiDriver.Open(new frmSourceSetting());
+            TabControl tabs = Ctl<TabControl>(form, "tabcDS");
+            foreach (int tab in new[] { 1, 6, 9, 10 })
+                tabs.SelectedIndex = tab;
+            Ctl<TextBox>(form, "txtExcelAutoSqlName").Text = "v_excel";
+            Ctl<TextBox>(form, "txtOracleAutoSql").Text = "select * from t";
+            Ctl<TextBox>(form, "txtFoxProSpecialMethodName").Text = "concat";
+            Assert.Equal("保存成功", Save(form));
+            form.Close();
+            Assert.Contains("<ExcelViewName>v_excel</ExcelViewName>", Config("Excel"));
+            Assert.Contains("<OracleViewSql>select * from t</OracleViewSql>", Config("Oracle"));
+            Assert.Contains("<Method>concat</Method>", Config("FoxPro"));
+            Assert.Contains("<KingbaseViewName />", Config("Kingbase"));
+            Assert.Contains("<DmViewName />", Config("Dm"));
+        }
+
+        [Fact]
         public void RadioPairsStayOppositeAndExcelFieldsFollowTheWindow()
         {
             frmSourceSetting form = UiDriver.Open(new frmSourceSetting());
