@@ -147,12 +147,12 @@ namespace CNAS_DBSync
         /// <returns></returns>
         private static bool ValidBound(Form form, int x, int y, int w, int h)
         {
-            if (x < 0 || y < 0 || w <= 0 || h <= 0)
+            if (w <= 0 || h <= 0)
                 return false;
 
-            Screen sc = Screen.FromControl(form);
+            Screen sc = Screen.FromRectangle(new Rectangle(x, y, w, h));
             Rectangle rect = sc.Bounds;
-            return (x + w < rect.Width) && (y + h < rect.Height);
+            return (x >= rect.Left) && (y >= rect.Top) && (x + w < rect.Right) && (y + h < rect.Bottom);
         }
 
         /// <summary>
@@ -264,6 +264,7 @@ namespace CNAS_DBSync
                 catch (Exception exp)
                 {
                     AppLog.Error(exp.Message);
+                    return false;
                 }
 
             }

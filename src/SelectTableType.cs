@@ -40,10 +40,12 @@ namespace CNAS_DBSync
             DataTable dt = new DataTable();
             try
             {
-                // With an empty Host the previous connectionStr is kept, so the query goes to
-                // whichever server was set last, or fails on an empty string if none was.
+                // With an empty Host the connection string is empty, so the query fails and is
+                // logged rather than going to the server of an earlier call.
                 if (item.SyncInstrumentDSInfo.Host != "")
                     connectionStr = "Data Source = " + item.SyncInstrumentDSInfo.Host + "; Initial Catalog = " + item.SyncInstrumentDSInfo.ServerName + "; User Id = " + item.SyncInstrumentDSInfo.UserId + "; Password = " + item.SyncInstrumentDSInfo.UserPwd + ";";
+                else
+                    connectionStr = "";
                 // The LEFT JOIN keeps columns that have no MS_Description; their remark comes back
                 // as DBNull. max_length is in bytes, so nvarchar(50) reports 100 and (max) reports
                 // -1.
@@ -282,8 +284,8 @@ WHERE
             string connectionString = $"Provider=Microsoft.Jet.OLEDB.4.0;Data Source={fileUrl.Path};Jet OLEDB:Database Password={fileUrl.UserPwd};";
             DataTable dataTable = new DataTable();
 
-            // Unlike the other methods, errors go to the console instead of AppLog, and an empty
-            // table is returned.
+            // Errors are logged with AppLog, as in the other methods, and an empty table is
+            // returned.
             using (OleDbConnection connection = new OleDbConnection(connectionString))
             {
                 using (OleDbCommand command = new OleDbCommand(sql, connection))
@@ -298,7 +300,7 @@ WHERE
                     }
                     catch (Exception ex)
                     {
-                        Console.WriteLine("查询执行错误: " + ex.Message);
+                        AppLog.Error("查询执行错误: " + ex.Message);
                     }
                     finally
                     {
@@ -339,10 +341,11 @@ WHERE
             DataTable dt = new DataTable();
             try
             {
-                // Same fallback as Sqlserversec: an empty Host reuses the last connection string
-                // that was set.
+                // Same as Sqlserversec: an empty Host leaves no connection string to query with.
                 if (item.SyncInstrumentDSInfo.Host != "")
                     connectionStr = "Data Source = " + item.SyncInstrumentDSInfo.Host + "; Initial Catalog = " + item.SyncInstrumentDSInfo.ServerName + "; User Id = " + item.SyncInstrumentDSInfo.UserId + "; Password = " + item.SyncInstrumentDSInfo.UserPwd + ";";
+                else
+                    connectionStr = "";
                 
                 // An empty parameter array, so the SQL must not contain placeholders.
                 dt = GetDataTable(sql, new SqlParameter[0]);

@@ -48,6 +48,7 @@ namespace CNAS_DBSync
                 if (frm.strSelectedColumn != "")
                     this.txtPrama1.Text = "{[" + frm.strSelectedColumn + "]}";
             }
+            frm.Dispose();
         }
 
         private void btnSelect3_Click(object sender, EventArgs e)
@@ -58,11 +59,12 @@ namespace CNAS_DBSync
                 if (frm.strSelectedColumn != "")
                     this.txtPrama3.Text = "{[" + frm.strSelectedColumn + "]}";
             }
+            frm.Dispose();
         }
 
         private void btnOK_Click(object sender, EventArgs e)
         {
-            if (this.txtPrama1.Text.Trim() == "" && this.cbxParams2.Text.Trim() == "" && this.txtPrama3.Text.Trim() == "")
+            if (this.txtPrama1.Text.Trim() == "" || this.cbxParams2.Text.Trim() == "" || this.txtPrama3.Text.Trim() == "")
                 return;
             this.conditionvalue.Value = this.txtPrama1.Text;
             if (this.cbxParams2.Text != "")

@@ -400,6 +400,7 @@ namespace CNAS_DBSync
                             }
                         }
                     }
+                    Cnasform.Dispose();
                 }
                 if (dgvCnas.Rows[e.RowIndex].Cells["condition"].Value.ToString() == "若...则...")
                 {
@@ -431,6 +432,7 @@ namespace CNAS_DBSync
                             }
                         }
                     }
+                    IfThenform.Dispose();
                 }
                 if (dgvCnas.Rows[e.RowIndex].Cells["condition"].Value.ToString() == "截取")
                 {
@@ -463,6 +465,7 @@ namespace CNAS_DBSync
                             }
                         }
                     }
+                    Substringform.Dispose();
                 }
                 if (dgvCnas.Rows[e.RowIndex].Cells["condition"].Value.ToString() == "截断开头(结尾)")
                 {
@@ -495,6 +498,7 @@ namespace CNAS_DBSync
                             }
                         }
                     }
+                    StartEndform.Dispose();
                 }
                 if (dgvCnas.Rows[e.RowIndex].Cells["condition"].Value.ToString() == "数值相加(减)")
                 {
@@ -527,6 +531,7 @@ namespace CNAS_DBSync
                             }
                         }
                     }
+                    Valueform.Dispose();
                 }
                 // Commits any pending grid edit after a parameter dialog changes the Value cell.
                 dgvCnas.EndEdit();

@@ -33,6 +33,7 @@ namespace CNAS_DBSync
                 if (frm.strSelectedColumn != "")
                     this.txtPrama1.Text += "{[" + frm.strSelectedColumn + "]}";
             }
+            frm.Dispose();
         }
 
         private void btnOK_Click(object sender, EventArgs e)
