@@ -371,18 +371,17 @@ namespace CNAS_DBSync
             // Binding a new list selects its first item, at the latest when the drop-down joins the
             // grid, and that writes it into the row: an operator the row already has is put back.
             object objAlgorithm = dgvConditions.Rows[dgvConditions.CurrentCell.RowIndex].Cells["Algorithm"].Value;
-            string ColumnDataType = "";
-            // Despite its name, ColumnDataType holds the column name here. It is used to look up
-            // the column's real DataType in dtCurrentTableStruct.
+            string strColumnName = "";
+            // The column name is used to look up the column's real DataType in dtCurrentTableStruct.
             if (dgvConditions.Rows[dgvConditions.CurrentCell.RowIndex].Cells["ColumnName"].Value != null)
-                ColumnDataType = dgvConditions.Rows[dgvConditions.CurrentCell.RowIndex].Cells["ColumnName"].Value.ToString();
+                strColumnName = dgvConditions.Rows[dgvConditions.CurrentCell.RowIndex].Cells["ColumnName"].Value.ToString();
             // If no column is chosen yet, the previous DataSource of cbxAlgorithm is kept.
-            if (ColumnDataType != "")
+            if (strColumnName != "")
             {
                 // Numeric types and DateTime get the comparison operators. Every other type,
                 // including byte arrays, gets the text operators, and so does a column that the
                 // table does not have.
-                switch (dtCurrentTableStruct.Columns[ColumnDataType]?.DataType.ToString())
+                switch (dtCurrentTableStruct.Columns[strColumnName]?.DataType.ToString())
                 {
                     case "System.DateTime"://日期
                     case "System.Double"://浮点

@@ -31,8 +31,8 @@ namespace CNAS_DBSync
             this.cbxExcelReadFile = new System.Windows.Forms.CheckBox();
             this.cbxExcelNewVersion = new System.Windows.Forms.CheckBox();
             this.label22 = new System.Windows.Forms.Label();
-            this.lblExcelRemotePwd = new System.Windows.Forms.Label();
-            this.lblExcelRemoteUser = new System.Windows.Forms.Label();
+            this.lblExcelReadMode = new System.Windows.Forms.Label();
+            this.lblExcelFileNameFormat = new System.Windows.Forms.Label();
             this.txtExcelFileNameFormat = new System.Windows.Forms.TextBox();
             this.cbxExcelOldVersion = new System.Windows.Forms.CheckBox();
             this.lbExcelDateFormat = new System.Windows.Forms.Label();
@@ -220,8 +220,8 @@ namespace CNAS_DBSync
             this.tabExcel.Controls.Add(this.cbxExcelReadFile);
             this.tabExcel.Controls.Add(this.cbxExcelNewVersion);
             this.tabExcel.Controls.Add(this.label22);
-            this.tabExcel.Controls.Add(this.lblExcelRemotePwd);
-            this.tabExcel.Controls.Add(this.lblExcelRemoteUser);
+            this.tabExcel.Controls.Add(this.lblExcelReadMode);
+            this.tabExcel.Controls.Add(this.lblExcelFileNameFormat);
             this.tabExcel.Controls.Add(this.txtExcelFileNameFormat);
             this.tabExcel.Controls.Add(this.cbxExcelOldVersion);
             this.tabExcel.Controls.Add(this.lbExcelDateFormat);
@@ -307,23 +307,23 @@ namespace CNAS_DBSync
             this.label22.TabIndex = 24;
             this.label22.Text = "Office Excel版本：";
             // 
-            // lblExcelRemotePwd
+            // lblExcelReadMode
             // 
-            this.lblExcelRemotePwd.AutoSize = true;
-            this.lblExcelRemotePwd.Location = new System.Drawing.Point(59, 150);
-            this.lblExcelRemotePwd.Name = "lblExcelRemotePwd";
-            this.lblExcelRemotePwd.Size = new System.Drawing.Size(210, 24);
-            this.lblExcelRemotePwd.TabIndex = 10;
-            this.lblExcelRemotePwd.Text = "读取模式(文件/文件夹)：";
+            this.lblExcelReadMode.AutoSize = true;
+            this.lblExcelReadMode.Location = new System.Drawing.Point(59, 150);
+            this.lblExcelReadMode.Name = "lblExcelReadMode";
+            this.lblExcelReadMode.Size = new System.Drawing.Size(210, 24);
+            this.lblExcelReadMode.TabIndex = 10;
+            this.lblExcelReadMode.Text = "读取模式(文件/文件夹)：";
             // 
-            // lblExcelRemoteUser
+            // lblExcelFileNameFormat
             // 
-            this.lblExcelRemoteUser.AutoSize = true;
-            this.lblExcelRemoteUser.Location = new System.Drawing.Point(86, 97);
-            this.lblExcelRemoteUser.Name = "lblExcelRemoteUser";
-            this.lblExcelRemoteUser.Size = new System.Drawing.Size(172, 24);
-            this.lblExcelRemoteUser.TabIndex = 8;
-            this.lblExcelRemoteUser.Text = "自定义文件名格式：";
+            this.lblExcelFileNameFormat.AutoSize = true;
+            this.lblExcelFileNameFormat.Location = new System.Drawing.Point(86, 97);
+            this.lblExcelFileNameFormat.Name = "lblExcelFileNameFormat";
+            this.lblExcelFileNameFormat.Size = new System.Drawing.Size(172, 24);
+            this.lblExcelFileNameFormat.TabIndex = 8;
+            this.lblExcelFileNameFormat.Text = "自定义文件名格式：";
             // 
             // txtExcelFileNameFormat
             // 
@@ -1469,8 +1469,8 @@ namespace CNAS_DBSync
         private System.Windows.Forms.TabControl tabcDS;
         private System.Windows.Forms.TabPage tabExcel;
         private System.Windows.Forms.Label label22;
-        private System.Windows.Forms.Label lblExcelRemotePwd;
-        private System.Windows.Forms.Label lblExcelRemoteUser;
+        private System.Windows.Forms.Label lblExcelReadMode;
+        private System.Windows.Forms.Label lblExcelFileNameFormat;
         private System.Windows.Forms.TextBox txtExcelFileNameFormat;
         private System.Windows.Forms.CheckBox cbxExcelOldVersion;
         private System.Windows.Forms.Label lbExcelDateFormat;

@@ -1562,7 +1562,7 @@ namespace CNAS_DBSync
                         // pairs are listed in top-to-bottom order.
                         FieldLine[] arr = new FieldLine[]{
                            new FieldLine(this.lbExcelDateFormat,this.txtExcelSpecialDateColumnFormat, null)
-                          ,new FieldLine(this.lblExcelRemoteUser,this.txtExcelFileNameFormat, null)
+                          ,new FieldLine(this.lblExcelFileNameFormat,this.txtExcelFileNameFormat, null)
                           ,new FieldLine(this.lbExcelDynQuery,this.txtExcelAutoSqlName, null)
                             };
 
