@@ -248,18 +248,13 @@ namespace CNAS_DBSync
                 sb.Append("<?xml version=\"1.0\" encoding=\"utf-8\"?>\n<Forms>\n");
                 foreach (object k in formSizes.Keys)
                 {
-                    string line;
-
-                    line = string.Format(@"<{0}>{1}</{0}>", k, formSizes[k as string]);
-                    sb.Append(line).Append("\n");
+                    sb.Append(string.Format(@"<{0}>{1}</{0}>", k, formSizes[k])).Append("\n");
                 }
                 sb.Append("</Forms>");
                 
                 try
                 {
-                    bool b = FileHelper.SaveLocalFile(strLocalConfigPath, FormSizeXml, sb.ToString());
-                    return b;
- 
+                    return FileHelper.SaveLocalFile(strLocalConfigPath, FormSizeXml, sb.ToString());
                 }
                 catch (Exception exp)
                 {

@@ -27,8 +27,7 @@ namespace CNAS_DBSync
         public static DataTable MySqlsec(String strTableName)
         {
             MySQLDAL MySqlDAL = new MySQLDAL();
-            DataTable dataTable = MySqlDAL.GetTableTypeAndLenth(strTableName);
-            return dataTable;
+            return MySqlDAL.GetTableTypeAndLenth(strTableName);
         }
         /// <summary>
         /// sqlserver表详情

@@ -167,14 +167,12 @@ namespace CNAS_DBSync
                 {
                     //System.Decimal
                     case "System.Decimal":
-                        decimal x = 0;
-                        if (!Decimal.TryParse(strCurrentText, out x))
+                        if (!Decimal.TryParse(strCurrentText, out _))
                             bCanContinue = false;
                         break;
                     //System.Int32
                     case "System.Int32":
-                        int y = 0;
-                        if (!int.TryParse(strCurrentText, out y))
+                        if (!int.TryParse(strCurrentText, out _))
                             bCanContinue = false;
                         break;
                     //System.String
