@@ -134,9 +134,9 @@ namespace CNAS_DBSync
 
         private void dgvCnas_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
-            // Only edits in the Value column (4) are handled. Edits in other columns never touch
+            // Only edits in the Value column are handled. Edits in other columns never touch
             // lstFixedValue.
-            if (e.ColumnIndex == 4)
+            if (e.ColumnIndex == Value.Index)
             {
                 if (dgvCnas.Rows[e.RowIndex].Cells["condition"].Value == null)
                     return;
@@ -354,13 +354,13 @@ namespace CNAS_DBSync
             // A double-click on a column header has no row to work on.
             if (e.RowIndex < 0)
                 return;
-            // A double-click on the condition column (3) places the condition drop-down over the
+            // A double-click on the condition column places the condition drop-down over the
             // current cell.
-            if (e.ColumnIndex == 3)
+            if (e.ColumnIndex == condition.Index)
             {
                 ShowConditionValue();
             }
-            if (e.ColumnIndex == 4)
+            if (e.ColumnIndex == Value.Index)
             {
                 if (dgvCnas.Rows[e.RowIndex].Cells["condition"].Value == null)
                     return;
@@ -566,7 +566,7 @@ namespace CNAS_DBSync
             // Header notifications are ignored here.
             if (e.RowIndex < 0)
                 return;
-            if (e.ColumnIndex == 3)
+            if (e.ColumnIndex == condition.Index)
             {
                 //判断目标表中该格子是否有值，有的话显示出来并且Condintion改为等于
                 if (dgvCnas.Rows[e.RowIndex].Cells["TableName"].Value == null)

@@ -333,17 +333,15 @@ namespace CNAS_DBSync
         {
             if (dgvConditions.CurrentCell == null)
                 return;
-            // Column indices 0, 1 and 2 follow the designer order ColumnName, Algorithm,
-            // ConditionValue. Reordering the grid columns would break this mapping.
-            if (dgvConditions.CurrentCell.ColumnIndex == 0)//列名
+            if (dgvConditions.CurrentCell.ColumnIndex == ColumnName.Index)//列名
             {
                 ShowConditionColumnSelect();//展示下拉
             }
-            if (dgvConditions.CurrentCell.ColumnIndex == 1)//条件算法
+            if (dgvConditions.CurrentCell.ColumnIndex == Algorithm.Index)//条件算法
             {
                 ShowConditionAlgorithm();//展示下拉
             }
-            if (dgvConditions.CurrentCell.ColumnIndex == 2)//条件值
+            if (dgvConditions.CurrentCell.ColumnIndex == ConditionValue.Index)//条件值
             {
                 ShowConditionValue();//展示下拉
             }
@@ -581,8 +579,8 @@ namespace CNAS_DBSync
 
         private void dgvConditions_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            // Column 1 stores symbols such as "<>" but displays their Chinese names.
-            if (e.ColumnIndex == 1)
+            // The Algorithm column stores symbols such as "<>" but displays their Chinese names.
+            if (e.ColumnIndex == Algorithm.Index)
             {
                 if (e.Value != null)
                 {
