@@ -1528,8 +1528,7 @@ namespace CNAS_DBSync
         {
             arrayFields();
 
-            // This centres the button on the form's outer width. At the designer width of 1182
-            // with a button width of 90, Left becomes (1182 - 90) / 2 = 546.
+            // This centres the button on the form's outer width.
             btnOK.Left = (this.Width - btnOK.Width) / 2;
         }
 
@@ -1573,8 +1572,7 @@ namespace CNAS_DBSync
                         // arranged just above it, so the two stay aligned.
                         this.txtExcelAutoSql.Width = this.txtExcelAutoSqlName.Width;
 
-                        // The SQL box fills the tab down to a 24-pixel bottom margin. With the
-                        // designer values, 454 - 250 - 24 = 180.
+                        // The SQL box fills the tab down to a 24-pixel bottom margin.
                         this.txtExcelAutoSql.Height = this.tabExcel.Height - this.txtExcelAutoSql.Top - 24;
                     }
                     break;
